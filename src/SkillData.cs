@@ -10,6 +10,10 @@ namespace ProtoModels
     }
     
 
+    public enum SkillType
+    {
+    }
+
     [ProtoContract]
     public class SkillLevel
     {
